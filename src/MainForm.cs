@@ -191,13 +191,13 @@ namespace CryptNGZip
                 CryptoStream cryptStream = CreateEncryptStream(writeStream, password, salt);
                 return cryptStream;
             }
-            else if (szMode == ProcessModes.GZipCrypt)
+            else if (szMode == ProcessModes.CryptGZip)
             {
                 GZipStream gzStream = new GZipStream(writeStream, CompressionMode.Compress);
                 CryptoStream cryptStream = CreateEncryptStream(gzStream, password, salt);
                 return cryptStream;
             }
-            else if (szMode == ProcessModes.CryptGZip)
+            else if (szMode == ProcessModes.GZipCrypt)
             {
                 CryptoStream cryptStream = CreateEncryptStream(writeStream, password, salt);
                 GZipStream gzStream = new GZipStream(cryptStream, CompressionMode.Compress);
