@@ -160,7 +160,7 @@ namespace CryptNGZip
             {
                 using (Stream streamProc = getProcessStream(outFileStream, password, salt, szMode))
                 {
-                    using (FileStream inFileStream = new FileStream(szSourceFilePath, FileMode.Open))
+                    using (FileStream inFileStream = new FileStream(szSourceFilePath, FileMode.Open, FileAccess.Read))
                     {
                         byte[] buffer = null;
                         int bytesRead;
