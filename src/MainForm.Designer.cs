@@ -170,7 +170,7 @@ namespace CryptNGZip
             this.txtSourceFilePath.Name = "txtSourceFilePath";
             this.txtSourceFilePath.Size = new System.Drawing.Size(337, 20);
             this.txtSourceFilePath.TabIndex = 11;
-            this.txtSourceFilePath.TextChanged += new System.EventHandler(this.tbSelectFile_TextChanged);
+            this.txtSourceFilePath.TextChanged += new System.EventHandler(this.txtSourceFilePath_TextChanged);
             // 
             // lblComma
             // 
@@ -239,7 +239,7 @@ namespace CryptNGZip
             this.lnkHomePage.TabIndex = 20;
             this.lnkHomePage.TabStop = true;
             this.lnkHomePage.Text = "© 2009-2012 Sample Maker";
-            this.lnkHomePage.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.lnkHomePage.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkHomePage_LinkClicked);
             // 
             // MainForm
             // 
@@ -270,7 +270,7 @@ namespace CryptNGZip
             this.MinimumSize = new System.Drawing.Size(380, 420);
             this.Name = "MainForm";
             this.Text = "CryptNGZip";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -55,7 +55,7 @@ namespace CryptNGZip
 
         #region Formular functions
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
             btnGenerateNew.PerformClick();
             EnableDisableSomeFields();
@@ -364,7 +364,7 @@ namespace CryptNGZip
             ShellExecute(this.Handle.ToInt32(), "open", "http://www.homepage.example", null, null, 5);
         }
 
-        private void tbSelectFile_TextChanged(object sender, EventArgs e)
+        private void txtSourceFilePath_TextChanged(object sender, EventArgs e)
         {
             EnableDisableSomeFields();
         }
@@ -379,7 +379,7 @@ namespace CryptNGZip
             Cursor.Current = Cursors.Default;
         }
 
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lnkHomePage_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             System.Diagnostics.Process.Start(e.Link.LinkData.ToString());
         }
