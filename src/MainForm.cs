@@ -43,8 +43,7 @@ namespace CryptNGZip
 
             this.lnkHomePage.Links.Add(0, lnkHomePage.Text.Length, "http://www.homepage.example");
 
-            Assembly myAssembly = Assembly.GetExecutingAssembly();
-            string strVersion = myAssembly.GetName().Version.ToString();
+            string strVersion = Assembly.GetExecutingAssembly().GetName().Version.ToString();
             if (!String.IsNullOrEmpty(strVersion))
             {
                 this.Text = this.Text + " v" + strVersion;
@@ -183,25 +182,21 @@ namespace CryptNGZip
         {
             if (szMode == ProcessModes.GZipOnly)
             {
-                GZipStream gzStream = new GZipStream(writeStream, CompressionMode.Compress);
-                return gzStream;
+                return new GZipStream(writeStream, CompressionMode.Compress);
             }
             else if (szMode == ProcessModes.CryptOnly)
             {
-                CryptoStream cryptStream = CreateEncryptStream(writeStream, password, salt);
-                return cryptStream;
+                return CreateEncryptStream(writeStream, password, salt);
             }
             else if (szMode == ProcessModes.CryptGZip)
             {
                 GZipStream gzStream = new GZipStream(writeStream, CompressionMode.Compress);
-                CryptoStream cryptStream = CreateEncryptStream(gzStream, password, salt);
-                return cryptStream;
+                return CreateEncryptStream(gzStream, password, salt);
             }
             else if (szMode == ProcessModes.GZipCrypt)
             {
                 CryptoStream cryptStream = CreateEncryptStream(writeStream, password, salt);
-                GZipStream gzStream = new GZipStream(cryptStream, CompressionMode.Compress);
-                return gzStream;
+                return new GZipStream(cryptStream, CompressionMode.Compress);
             }
             return null;
         }
@@ -324,8 +319,7 @@ namespace CryptNGZip
 
             RijndaelManaged rjndl = createAESCrypt(password, salt);
             ICryptoTransform transform = rjndl.CreateDecryptor(rjndl.Key, rjndl.IV);
-            CryptoStream cryptoStream = new CryptoStream(inputStream, transform, CryptoStreamMode.Read);
-            return cryptoStream;
+            return new CryptoStream(inputStream, transform, CryptoStreamMode.Read);
         }
 
         public static CryptoStream CreateEncryptStream(Stream outputStream, string password, byte[] salt)
@@ -342,8 +336,7 @@ namespace CryptNGZip
 
             RijndaelManaged rjndl = createAESCrypt(password, salt);
             ICryptoTransform transform = rjndl.CreateEncryptor(rjndl.Key, rjndl.IV);
-            CryptoStream cryptoStream = new CryptoStream(outputStream, transform, CryptoStreamMode.Write);
-            return cryptoStream;
+            return new CryptoStream(outputStream, transform, CryptoStreamMode.Write);
         }
 
         #endregion
